@@ -5,7 +5,7 @@ namespace DevExpress.XtraScheduler.Extensions.Utils {
 
 	[AttributeUsage(AttributeTargets.All)]
 	class DevExpressXtraSchedulerExtensionsLocalizedDescriptionAttribute : System.ComponentModel.DescriptionAttribute {
-		static System.Resources.ResourceManager rm;
+		static ResourceManager rm;
 		bool loaded;
 		public DevExpressXtraSchedulerExtensionsLocalizedDescriptionAttribute(string name) : base(name) { }
 		public override string Description {
