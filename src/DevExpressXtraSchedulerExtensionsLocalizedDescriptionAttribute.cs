@@ -1,6 +1,5 @@
 namespace DevExpress.XtraScheduler.Extensions.Utils {
 	using System.Resources;
-	using System.Reflection;
 	using System;
 
 	[AttributeUsage(AttributeTargets.All)]
